@@ -2,7 +2,8 @@
  * Serves the wizard's display texts, its application icon and its background image through static
  * members that all read from the shared resource manager WtResourceBase.rmRes. Each text property
  * looks first in the public override table m_htLanguageStrings, then in the resource set, and
- * returns WtResourceInternal.m_sNullResources when no resource manager is loaded. GetString is the
+ * returns WtResourceInternal.m_sNullResources when no resource manager is loaded or the set lacks
+ * the key. GetString is the
  * generic key lookup and the only path that passes a text through WtResourceBase.OnStringReplacer,
  * so the client can rewrite it. The icon and image getters fall back to defaults held by
  * WtResourceInternal, so rmRes has to be assigned before any lookup for localized content to
@@ -65,8 +66,8 @@ namespace Wasp.Resources
 				{
 					// GetObject searches the current UI culture and then its parents. The cast to
 					// string throws when the key holds a non-string resource such as an icon, and
-					// that exception lands in the catch below.
-					sVal = (string)WtResourceBase.rmRes.GetObject(sKey);
+					// that exception lands in the catch below, as does a key absent from every culture.
+					sVal = (string)WtResourceBase.rmRes.GetObject(sKey) ?? throw new MissingManifestResourceException(sKey);
 					
 					// will call the activation event in the client app to dynamically replace the strings
 					sVal = WtResourceBase.OnStringReplacer( sVal );
@@ -75,7 +76,7 @@ namespace Wasp.Resources
 				catch
 				{
 					// Any failure here yields a visible marker instead of an exception: a missing
-					// resource set, a wrong cast, or an exception thrown by the replacer. Example:
+					// resource set or key, a wrong cast, or an exception thrown by the replacer. Example:
 					// a failed GetString("ABC") returns "** GetString failed to find ABC". The
 					// marker text is not localized and does not pass through the replacer.
 					return "** GetString failed to find " + sKey;
@@ -125,13 +126,13 @@ namespace Wasp.Resources
 					// The same backslash-n conversion as in FoundInHash is applied here, so a text
 					// renders the same whichever source it came from. Exceptions from this lookup
 					// are not caught, unlike in GetString, so they reach the caller.
-					return WtResourceBase.rmRes.GetString("TITLE_INSTALLER").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("TITLE_INSTALLER") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
 				{
-					// Returned only when no resource manager is loaded; a loaded resource set that
-					// merely lacks this key does not reach this branch.
+					// Reached only when no resource manager is loaded; a loaded resource set that
+					// merely lacks this key gives the same text through the ?? above.
 					return WtResourceInternal.m_sNullResources;
 				}
 			}
@@ -149,7 +150,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("TITLE_WARNING").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("TITLE_WARNING") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -169,7 +170,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("TITLE_SERVER_LOGIN").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("TITLE_SERVER_LOGIN") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -192,7 +193,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("BTN_BACK").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("BTN_BACK") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -214,7 +215,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("BTN_NEXT").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("BTN_NEXT") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -237,7 +238,7 @@ namespace Wasp.Resources
 					// Each get repeats the hash and resource lookups. A caller setting many
 					// controls pays that cost on every read, and a change to the override table
 					// between two reads can give two different captions.
-					return WtResourceBase.rmRes.GetString("BTN_CANCEL").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("BTN_CANCEL") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -257,7 +258,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("BTN_FINISH").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("BTN_FINISH") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -280,7 +281,7 @@ namespace Wasp.Resources
 					// Example trace: with no BTN_BROWSE override and rmRes loaded, a resource
 					// value "Browse..." comes back unchanged because it holds no backslash-n
 					// sequence.
-					return WtResourceBase.rmRes.GetString("BTN_BROWSE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("BTN_BROWSE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -300,7 +301,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("BTN_OK").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("BTN_OK") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -322,7 +323,7 @@ namespace Wasp.Resources
 				{
 					// Replace converts every occurrence in the text, so "a\nb\nc" written with
 					// literal backslashes becomes three lines.
-					return WtResourceBase.rmRes.GetString("BTN_YES").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("BTN_YES") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -342,7 +343,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("BTN_NO").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("BTN_NO") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -365,7 +366,7 @@ namespace Wasp.Resources
 					// The key literal appears twice in each property, once per lookup, apart from
 					// the property name. Renaming the property does not rename the keys, and a key
 					// edited in only one lookup makes the two sources disagree.
-					return WtResourceBase.rmRes.GetString("BTN_INSTALL_NEW").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("BTN_INSTALL_NEW") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -385,7 +386,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("BTN_MIGRATE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("BTN_MIGRATE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -405,7 +406,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_WELCOME").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_WELCOME") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -428,7 +429,7 @@ namespace Wasp.Resources
 					// ResourceManager.GetString falls back through parent cultures to the neutral
 					// resources. A partly translated satellite set therefore still yields a text
 					// for keys it lacks, as long as the neutral set holds them.
-					return WtResourceBase.rmRes.GetString("LABEL_SELECT_MDF").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_SELECT_MDF") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -448,7 +449,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_PROVIDE_DB_LOGIN_NEW").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_PROVIDE_DB_LOGIN_NEW") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -468,7 +469,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_GROUP_DB_INFO").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_GROUP_DB_INFO") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -488,7 +489,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_DB_INSTANCE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_DB_INSTANCE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -508,7 +509,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_DB_LOGIN").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_DB_LOGIN") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -528,7 +529,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_DB_PSWD").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_DB_PSWD") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -548,7 +549,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_DB_SECURITY").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_DB_SECURITY") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -568,7 +569,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_DEST_INSTANCE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_DEST_INSTANCE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -588,7 +589,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_SOURCE_INSTANCE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_SOURCE_INSTANCE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -608,7 +609,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_FINISH_DB_UP_TO_DATE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_FINISH_DB_UP_TO_DATE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -628,7 +629,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_FINISH_OK").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_FINISH_OK") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -648,7 +649,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_FINISH_ERROR").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_FINISH_ERROR") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -668,7 +669,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MENU_TOOLS").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MENU_TOOLS") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -691,7 +692,7 @@ namespace Wasp.Resources
 					// Windows Forms menu and button captions treat & as a mnemonic marker; no
 					// escaping is done here, so an ampersand in the resource or override text
 					// reaches the control as is.
-					return WtResourceBase.rmRes.GetString("MENU_TOOLS_GENERATE_NEW_SCRIPTS").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MENU_TOOLS_GENERATE_NEW_SCRIPTS") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -711,7 +712,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MENU_TOOLS_GENERATE_UPGRADE_SCRIPTS").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MENU_TOOLS_GENERATE_UPGRADE_SCRIPTS") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -731,7 +732,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_SCRIPTS_GENERATED_OK").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_SCRIPTS_GENERATED_OK") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -751,7 +752,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_CONFIRM_FORM_CLOSE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_CONFIRM_FORM_CLOSE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -774,7 +775,7 @@ namespace Wasp.Resources
 					// Long messages like this one can be split into lines in either source by
 					// writing backslash-n; this step turns those into line breaks for message
 					// boxes and labels.
-					return WtResourceBase.rmRes.GetString("MSG_ASK_MIGRATE_OR_NEW_FOUND_NEITHER").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_ASK_MIGRATE_OR_NEW_FOUND_NEITHER") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -794,7 +795,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_ASK_MIGRATE_OR_NEW_FOR_ENTERPRISE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_ASK_MIGRATE_OR_NEW_FOR_ENTERPRISE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -814,7 +815,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_LOOKING_FOR_DB_PLZ_WAIT").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_LOOKING_FOR_DB_PLZ_WAIT") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -834,7 +835,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_TEST_DB_CONNECTION_PLZ_WAIT").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_TEST_DB_CONNECTION_PLZ_WAIT") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -854,7 +855,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_GET_DB_VERSION_PLZ_WAIT").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_GET_DB_VERSION_PLZ_WAIT") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -874,7 +875,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_NEW_DB_PLZ_WAIT").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_NEW_DB_PLZ_WAIT") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -894,7 +895,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_UPG_DB_PLZ_WAIT").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_UPG_DB_PLZ_WAIT") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -914,7 +915,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_BACKUP_DB_PLZ_WAIT").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_BACKUP_DB_PLZ_WAIT") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -934,7 +935,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_DETACH_DB_PLZ_WAIT").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_DETACH_DB_PLZ_WAIT") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -954,7 +955,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_ATTACH_DB_PLZ_WAIT").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_ATTACH_DB_PLZ_WAIT") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -974,7 +975,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_CHECK_ACCESS_CODE_PLZ_WAIT").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_CHECK_ACCESS_CODE_PLZ_WAIT") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -994,7 +995,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_ASK_BACKUP_PATH").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_ASK_BACKUP_PATH") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1014,7 +1015,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MSG_RUN_SP_HELP_PLZ_WAIT").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MSG_RUN_SP_HELP_PLZ_WAIT") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1036,7 +1037,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("MG_ASK_BACKSLASH_IN_SERVER_INSTANCE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("MG_ASK_BACKSLASH_IN_SERVER_INSTANCE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1056,7 +1057,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_MUST_PASS_IN_PRODUCT_NAME_AS_PARAMETER").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_MUST_PASS_IN_PRODUCT_NAME_AS_PARAMETER") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1076,7 +1077,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_LOCATE_WASPDBEXPRESS").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_LOCATE_WASPDBEXPRESS") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1099,7 +1100,7 @@ namespace Wasp.Resources
 					// Texts are returned raw. When a caller uses one as a format string, that
 					// caller must fill any placeholders, since no formatting or ProductName
 					// substitution happens here.
-					return WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_BACK_UP_DATABASE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_BACK_UP_DATABASE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1119,7 +1120,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_LOGIN_TO_DATABASE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_LOGIN_TO_DATABASE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1139,7 +1140,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_USER_CANCELLATION").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_USER_CANCELLATION") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1159,7 +1160,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_FILE_NOT_FOUND").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_FILE_NOT_FOUND") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1179,7 +1180,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_ATTACH_DATABASE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_ATTACH_DATABASE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1199,7 +1200,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_DETACH_DATABASE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_DETACH_DATABASE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1219,7 +1220,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_GET_MDF_LDF_INFO").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_GET_MDF_LDF_INFO") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1239,7 +1240,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_FIND_DB_ON_INSTANCE").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_FIND_DB_ON_INSTANCE") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1259,7 +1260,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_NO_RIGHT_IN_SQL_DIR").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_NO_RIGHT_IN_SQL_DIR") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1279,7 +1280,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_FIND_BOTH_INSTANCES").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_FIND_BOTH_INSTANCES") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1299,7 +1300,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_LOCATE_OLD_DATABASE_MDF").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_FAILED_TO_LOCATE_OLD_DATABASE_MDF") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1319,7 +1320,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_NO_VALID_PASSWORD").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_NO_VALID_PASSWORD") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1339,7 +1340,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("TITLE_ASK_PASSWORD").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("TITLE_ASK_PASSWORD") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1359,7 +1360,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("INSTRUCTION_ENTER_PASSWORD").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("INSTRUCTION_ENTER_PASSWORD") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1379,7 +1380,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_PASSWORD").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_PASSWORD") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1399,7 +1400,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("LABEL_PASSWORD_CONFIRM").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("LABEL_PASSWORD_CONFIRM") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1419,7 +1420,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_ASK_PASSWORD_NO_EMPTY_PSWD").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_ASK_PASSWORD_NO_EMPTY_PSWD") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1439,7 +1440,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("TITLE_ERROR").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("TITLE_ERROR") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1459,7 +1460,7 @@ namespace Wasp.Resources
 
 				if (WtResourceBase.rmRes != null)
 				{
-					return WtResourceBase.rmRes.GetString("ERROR_ASK_PASSWORD_INCONSISTENT_ENTRY").Replace("\\n", "\n");
+					return (WtResourceBase.rmRes.GetString("ERROR_ASK_PASSWORD_INCONSISTENT_ENTRY") ?? WtResourceInternal.m_sNullResources).Replace("\\n", "\n");
 				}
 
 				else 
@@ -1495,11 +1496,11 @@ namespace Wasp.Resources
 		/// Each call appends another copy, so calling it twice leaves the App icon at indexes 0 and
 		/// 1. It needs WtResourceBase.rmRes to be assigned first, because rmRes is dereferenced
 		/// directly here outside any try block. The cast to Icon throws when the App entry holds
-		/// another type.
+		/// another type; a missing App entry adds the default icon.
 		/// </summary>
 		public static void LoadIcons()
 		{
-			WtIconList.Images.Add((Icon)WtResourceBase.rmRes.GetObject("App"));
+			WtIconList.Images.Add((Icon)WtResourceBase.rmRes.GetObject("App") ?? WtResourceInternal.m_iconDefault);
 			
 		}  
 

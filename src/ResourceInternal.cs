@@ -10,7 +10,7 @@ namespace Wasp.Resources
 	public class WtResourceInternal
 	{
 		/// <summary>
-		/// Returned by every text while WtResourceBase.rmRes is null and no override exists.
+		/// Returned by every text that has no override while WtResourceBase.rmRes is null or lacks its key.
 		/// </summary>
 		public static string m_sNullResources = "No resources loaded";
 

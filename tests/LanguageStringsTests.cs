@@ -72,6 +72,7 @@ namespace Wasp.Resources.Tests
 
 			LoadResources("texts", false);
 			Assert.Equal("Go\non", WtLanguageStrings.BTN_NEXT);
+			Assert.Equal(WtResourceInternal.m_sNullResources, WtLanguageStrings.TITLE_ERROR);
 
 			WtLanguageStrings.m_htLanguageStrings["BTN_NEXT"] = "";
 			Assert.Equal("Next\n>", WtLanguageStrings.BTN_NEXT);
@@ -80,6 +81,11 @@ namespace Wasp.Resources.Tests
 		[Fact]
 		public void LoadIconsAddsTheAppIconAtItsIndex()
 		{
+			LoadResources("texts", false);
+			WtIcons.LoadIcons();
+			Assert.Single(WtIcons.WtIconList.Images);
+			WtIcons.WtIconList.Images.Clear();
+
 			LoadResources("art", true);
 			WtIcons.LoadIcons();
 
@@ -113,6 +119,7 @@ namespace Wasp.Resources.Tests
 
 			WtResourceBase.StringReplacer -= Throw;
 			Assert.Equal("** GetString failed to find App", WtLanguageStrings.GetString("App"));
+			Assert.Equal("** GetString failed to find TITLE_ERROR", WtLanguageStrings.GetString("TITLE_ERROR"));
 		}
 
 		[Fact]
