@@ -10,7 +10,8 @@ namespace Wasp.Resources
 	public class WtResourceInternal
 	{
 		/// <summary>
-		/// Returned by every text that has no override while WtResourceBase.rmRes is null or lacks its key.
+		/// Returned by every text that has no override while WtResourceBase.rmRes is null or lacks
+		/// its key.
 		/// </summary>
 		public static string m_sNullResources = "No resources loaded";
 
