@@ -1516,15 +1516,15 @@ namespace Wasp.Resources
 				// The default is chosen before the lookup, so both a null rmRes and a swallowed
 				// exception end with it. A failed cast throws before the assignment, leaving the
 				// default untouched.
-				Icon iDefault = WtResourceInternal.m_iconDefault;
+				Icon iconApp = WtResourceInternal.m_iconDefault;
 				if (WtResourceBase.rmRes != null)
 				{
 					try
-					{	iDefault = (Icon)WtResourceBase.rmRes.GetObject("App");
+					{	iconApp = (Icon)WtResourceBase.rmRes.GetObject("App");
 						// GetObject returns null for a key absent from every culture, so this
 						// check maps a missing App entry back to the default.
-						if (iDefault == null)
-						{	iDefault = WtResourceInternal.m_iconDefault;
+						if (iconApp == null)
+						{	iconApp = WtResourceInternal.m_iconDefault;
 						}
 					}
 					catch (Exception)
@@ -1533,7 +1533,7 @@ namespace Wasp.Resources
 				}
 								
 				// No result is stored in this class; each read repeats the resource lookup.
-				return iDefault;
+				return iconApp;
 			}
 		}
 	}
@@ -1548,15 +1548,15 @@ namespace Wasp.Resources
 		{
 			get
 			{
-				System.Drawing.Image iDefault = WtResourceInternal.m_iDefault;
+				System.Drawing.Image iBackground = WtResourceInternal.m_iDefault;
 				if (WtResourceBase.rmRes != null)
 				{
 					// The cast to System.Drawing.Image accepts both Bitmap and Metafile resources.
 					// Any other type throws into the empty catch, and the default survives.
 					try
-					{	iDefault = (System.Drawing.Image)WtResourceBase.rmRes.GetObject("Background");
-						if (iDefault == null)
-						{	iDefault = WtResourceInternal.m_iDefault;
+					{	iBackground = (System.Drawing.Image)WtResourceBase.rmRes.GetObject("Background");
+						if (iBackground == null)
+						{	iBackground = WtResourceInternal.m_iDefault;
 						}
 					}
 					catch (Exception)
@@ -1567,7 +1567,7 @@ namespace Wasp.Resources
 				// Callers receive either the resource image or the shared default. Because the
 				// same m_iDefault object is handed out on every fallback, disposing a returned
 				// default also affects later reads.
-				return iDefault;
+				return iBackground;
 			}
 		}
 
