@@ -3,11 +3,10 @@
  * members that all read from the shared resource manager WtResourceBase.rmRes. Each text property
  * looks first in the public override table m_htLanguageStrings, then in the resource set, and
  * returns WtResourceInternal.m_sNullResources when no resource manager is loaded or the set lacks
- * the key. GetString is the
- * generic key lookup and the only path that passes a text through WtResourceBase.OnStringReplacer,
- * so the client can rewrite it. The icon and image getters fall back to defaults held by
- * WtResourceInternal, so rmRes has to be assigned before any lookup for localized content to
- * appear.
+ * the key. GetString is the generic key lookup and the only path that passes a text through
+ * WtResourceBase.OnStringReplacer, so the client can rewrite it. The icon and image getters fall
+ * back to defaults held by WtResourceInternal, so rmRes has to be assigned before any lookup for
+ * localized content to appear.
  */
 using System;
 using System.Text;
@@ -66,7 +65,8 @@ namespace Wasp.Resources
 				{
 					// GetObject searches the current UI culture and then its parents. The cast to
 					// string throws when the key holds a non-string resource such as an icon, and
-					// that exception lands in the catch below, as does a key absent from every culture.
+					// that exception lands in the catch below, as does a key absent from every
+					// culture.
 					sVal = (string)WtResourceBase.rmRes.GetObject(sKey) ?? throw new MissingManifestResourceException(sKey);
 					
 					// will call the activation event in the client app to dynamically replace the strings
